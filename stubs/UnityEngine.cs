@@ -41,7 +41,5 @@ public class MonoBehaviour
 
 public static class Random
 {
-    private static System.Random random = new();
-
-    public static int Range(int min, int max) => random.Next(min, max);
+    public static int Range(int min, int max) => System.Random.Shared.Next(min, max);
 }
