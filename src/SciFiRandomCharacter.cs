@@ -26,13 +26,13 @@ public class SciFiRandomCharacter : MonoBehaviour
 
     private void InitCharacter()
     {
-        int ran = Random.Range(0, soldier.Length);
-        int rendom = Random.Range(0, soldier[ran].materials.Length);
+        int soldierIndex = Random.Range(0, soldier.Length);
+        int materialIndex = Random.Range(0, soldier[soldierIndex].materials.Length);
         foreach (Sci_FiCharacters e in soldier)
         {
             e.soldier.SetActive(false);
         }
 
-        aiComponent.SetAttributes(soldier[ran].soldier, soldier[ran].materials[rendom]);
+        aiComponent.SetAttributes(soldier[soldierIndex].soldier, soldier[soldierIndex].materials[materialIndex]);
     }
 }
